@@ -1,0 +1,735 @@
+namespace project_02
+{
+    using DevComponents.DotNetBar;
+    using DevComponents.DotNetBar.Controls;
+    using System;
+    using System.ComponentModel;
+    using System.Data;
+    using System.Data.SqlClient;
+    using System.Drawing;
+    using System.Globalization;
+    using System.IO;
+    using System.Windows.Forms;
+
+    /// <summary>
+    /// Form for adding, editing, deleting and listing rows of the about table, including a picture
+    /// stored as bytes in column aks.
+    /// </summary>
+    public class about : Form
+    {
+        private ButtonX buttonX1;
+        private ButtonX buttonX2;
+        private ButtonX buttonX3;
+        private ButtonX buttonX4;
+        private ButtonX buttonX6;
+        private SqlCommand cmd = new SqlCommand();
+        private IContainer components = null;
+        private SqlConnection con = new SqlConnection(@"Data Source=.\SQLEXPRESS;AttachDbFilename=|DataDirectory|\dbp.mdf;Integrated Security=True");
+        private SqlDataAdapter da;
+        private DataTable dt;
+        private DataGridViewX dataGridViewX1;
+        private GroupPanel groupPanel1;
+        private GroupPanel groupPanel2;
+        private GroupPanel groupPanel3;
+        private GroupPanel groupPanel4;
+        private LabelX labelX1;
+        private LabelX labelX12;
+        private LabelX labelX2;
+        private LabelX labelX3;
+        private LabelX labelX6;
+        private LabelX labelX7;
+        private Label label1;
+
+        private PictureBox pictureBox1;
+        private PictureBox pictureBox3;
+        private TextBoxX textBoxX1;
+        public TextBoxX textBoxX2;
+        private TextBoxX textBoxX3;
+        private TextBoxX textBoxX4;
+        public TextBoxX textBoxX5;
+        public TextBoxX textBoxX6;
+
+        public about()
+        {
+            this.InitializeComponent();
+        }
+
+        private void about_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                this.pictureBox1.ImageLocation = "image\\k.jpg";
+                InputLanguage.CurrentInputLanguage = InputLanguage.FromCulture(CultureInfo.CreateSpecificCulture("fa-IR"));
+                // Closing first lets Open succeed even if an earlier handler left the connection
+                // open; Close on a closed connection does nothing.
+                this.con.Close();
+                this.con.Open();
+                this.da = new SqlDataAdapter("select * from about", this.con);
+                this.dt = new DataTable();
+                this.da.Fill(this.dt);
+                this.dataGridViewX1.DataSource = this.dt;
+                // Assumes select * returns at least ten columns with the tenth holding binary
+                // data. Any exception ends the load silently, so the header texts below are then
+                // not set.
+                DataGridViewImageColumn column = (DataGridViewImageColumn) this.dataGridViewX1.Columns[9];
+                column.ImageLayout = DataGridViewImageCellLayout.Stretch;
+                // display() rebinds the grid and regenerates its columns, so the header texts must
+                // be set after this call or they would be lost.
+                this.display();
+                this.dataGridViewX1.Columns[0].HeaderText = "کد";
+                this.dataGridViewX1.Columns[1].HeaderText = "نام مشتری";
+                this.dataGridViewX1.Columns[2].HeaderText = "آدرس";
+                this.dataGridViewX1.Columns[3].HeaderText = "تلفن";
+                this.dataGridViewX1.Columns[4].HeaderText = "بدهی";
+                this.dataGridViewX1.Columns[5].HeaderText = "توضیح";
+                this.dataGridViewX1.Columns[6].HeaderText = "لوگو";
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        private void buttonX1_Click(object sender, EventArgs e)
+        {
+            if (this.pictureBox1.Image == null)
+            {
+                MessageBox.Show("لطفا عکس را انتخاب کنید");
+            }
+            else
+            {
+                try
+                {
+                    this.con.Close();
+                    this.con.Open();
+                    // The saved bytes come from the file at ImageLocation, not from the Image
+                    // shown in the box.
+                    byte[] buffer = File.ReadAllBytes(this.pictureBox1.ImageLocation);
+                    // id_a is not supplied here. No space is needed between ")" and "values" for
+                    // the SQL to parse.
+                    SqlCommand command = new SqlCommand("insert into about(name,tell,mobile,name_f,address,aks)" + "values (@w,@e,@r,@a,@s,@p)", this.con);
+                    command.Parameters.AddWithValue("@w", this.textBoxX2.Text);
+                    command.Parameters.AddWithValue("@e", this.textBoxX3.Text);
+                    command.Parameters.AddWithValue("@r", this.textBoxX4.Text);
+                    command.Parameters.AddWithValue("@a", this.textBoxX5.Text);
+                    command.Parameters.AddWithValue("@s", this.textBoxX6.Text);
+                    // Typed explicitly so the image bytes bind as varbinary.
+                    command.Parameters.Add("@p", SqlDbType.VarBinary).Value = buffer;
+                    command.ExecuteNonQuery();
+                    MessageBox.Show("اطلاعات با موفقیت ثبت شد");
+                    this.con.Close();
+                    // Reloading also resets the picture box to the default image and the input
+                    // language.
+                    this.about_Load(sender, e);
+                    this.empty();
+                }
+                catch (Exception)
+                {
+                    // Every failure in the block, not only a duplicate key, shows this message.
+                    MessageBox.Show(" کد تکراری وارد شده است لطفا کد دیگری را وارد کنید");
+                }
+                this.con.Close();
+                this.textBoxX2.Focus();
+            }
+        }
+
+        private void buttonX2_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                // The id is taken from the first selected cell, so that cell must hold the id. A
+                // non-numeric value throws and ends in the error message.
+                int num = Convert.ToInt32(this.dataGridViewX1.SelectedCells[0].Value);
+                // cmd is shared with other handlers, so parameters from an earlier command must be
+                // cleared before reuse.
+                this.cmd.Parameters.Clear();
+                this.cmd.Connection = this.con;
+                this.cmd.CommandText = "delete from about where id_a=@s";
+                this.cmd.Parameters.AddWithValue("@s", num);
+                // No Close before Open here, so an already open connection throws and shows the
+                // error message.
+                this.con.Open();
+                this.cmd.ExecuteNonQuery();
+                this.con.Close();
+                MessageBox.Show("اطلاعات حذف شد");
+                this.display();
+                this.empty();
+            }
+            catch (Exception)
+            {
+                MessageBox.Show(" مشکلی پیش آمده است");
+            }
+        }
+
+        private void buttonX3_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                this.cmd.Parameters.Clear();
+                this.cmd.Connection = this.con;
+                // aks is not updated, so editing keeps the stored picture. The id comes from
+                // textBoxX1 as text.
+                this.cmd.CommandText = "update about set name=@name,tell=@tell,mobile=@mobile,name_f=@name_f,address=@address  where id_a=@id";
+                this.cmd.Parameters.AddWithValue("@name", this.textBoxX2.Text);
+                this.cmd.Parameters.AddWithValue("@tell", this.textBoxX3.Text);
+                this.cmd.Parameters.AddWithValue("@mobile", this.textBoxX4.Text);
+                this.cmd.Parameters.AddWithValue("@name_f", this.textBoxX5.Text);
+                this.cmd.Parameters.AddWithValue("@address", this.textBoxX6.Text);
+                this.cmd.Parameters.AddWithValue("@id", this.textBoxX1.Text);
+                this.con.Open();
+                this.cmd.ExecuteNonQuery();
+                this.con.Close();
+                MessageBox.Show("اطلاعات ویرایش شد");
+                this.display();
+                this.empty();
+            }
+            catch (Exception)
+            {
+                MessageBox.Show(" مشکلی پیش آمده است");
+            }
+        }
+
+        private void buttonX4_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                OpenFileDialog dialog = new OpenFileDialog
+                {
+                    Filter = "All pictures(*.*)|*.jpg;*.bmp;*.png;*.gif"
+                };
+                // The dialog result is not checked, so FileName is used whether or not a file was
+                // chosen.
+                dialog.ShowDialog();
+                this.pictureBox1.ImageLocation = dialog.FileName;
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        private void dataGridViewX1_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            try
+            {
+                // Row -1 is the header row. Only a click in column 6 loads the picture.
+                if ((e.RowIndex != -1) && (e.ColumnIndex == 6))
+                {
+                    this.con.Close();
+                    this.con.Open();
+                    this.cmd = new SqlCommand("select aks from about where id_a=@q", this.con);
+                    // The unboxing cast needs cell 0 to hold an Int32, or it throws.
+                    this.cmd.Parameters.Add("@q", SqlDbType.Int).Value = (int) this.dataGridViewX1.CurrentRow.Cells[0].Value;
+                    // A NULL aks or a missing row makes this cast fail, which shows the error
+                    // message.
+                    byte[] buffer = (byte[]) this.cmd.ExecuteScalar();
+                    // The stream is kept open because Image.FromStream needs it for as long as the
+                    // image is in use.
+                    MemoryStream stream = new MemoryStream(buffer);
+                    this.pictureBox1.Image = Image.FromStream(stream);
+                    this.con.Close();
+                }
+            }
+            catch (Exception)
+            {
+                MessageBox.Show("تصویر موجود نیست");
+            }
+        }
+
+        private void dataGridViewX1_MouseUp(object sender, MouseEventArgs e)
+        {
+            try
+            {
+                // Copies columns 0–5 of the current row. Column 0 goes into textBoxX1, which
+                // buttonX3 uses as the update key.
+                this.textBoxX1.Text = this.dataGridViewX1[0, this.dataGridViewX1.CurrentRow.Index].Value.ToString();
+                this.textBoxX2.Text = this.dataGridViewX1[1, this.dataGridViewX1.CurrentRow.Index].Value.ToString();
+                this.textBoxX3.Text = this.dataGridViewX1[2, this.dataGridViewX1.CurrentRow.Index].Value.ToString();
+                this.textBoxX4.Text = this.dataGridViewX1[3, this.dataGridViewX1.CurrentRow.Index].Value.ToString();
+                this.textBoxX5.Text = this.dataGridViewX1[4, this.dataGridViewX1.CurrentRow.Index].Value.ToString();
+                this.textBoxX6.Text = this.dataGridViewX1[5, this.dataGridViewX1.CurrentRow.Index].Value.ToString();
+            }
+            catch (Exception)
+            {
+                MessageBox.Show(" مشکلی پیش آمده است");
+            }
+        }
+
+        /// <summary>
+        /// Builds a new DataSet on every call. Fill opens and closes the connection itself when it
+        /// is closed.
+        /// </summary>
+        private void display()
+        {
+            DataSet dataSet = new DataSet();
+            SqlDataAdapter adapter = new SqlDataAdapter
+            {
+                SelectCommand = new SqlCommand()
+            };
+            adapter.SelectCommand.Connection = this.con;
+            adapter.SelectCommand.CommandText = "select * from about";
+            adapter.Fill(dataSet, "t1");
+            this.dataGridViewX1.DataSource = dataSet;
+            this.dataGridViewX1.DataMember = "t1";
+        }
+
+        /// <summary>
+        /// Clears only the text boxes. The picture box keeps its image.
+        /// </summary>
+        public void empty()
+        {
+            this.textBoxX1.Text = "";
+            this.textBoxX2.Text = "";
+            this.textBoxX3.Text = "";
+            this.textBoxX4.Text = "";
+            this.textBoxX5.Text = "";
+            this.textBoxX6.Text = "";
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (this.components != null))
+            {
+                this.components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            ComponentResourceManager manager = new ComponentResourceManager(typeof(about));
+            DataGridViewCellStyle style = new DataGridViewCellStyle();
+            DataGridViewCellStyle style2 = new DataGridViewCellStyle();
+            DataGridViewCellStyle style3 = new DataGridViewCellStyle();
+            this.groupPanel1 = new GroupPanel();
+            this.buttonX2 = new ButtonX();
+            this.buttonX3 = new ButtonX();
+            this.buttonX1 = new ButtonX();
+            this.textBoxX4 = new TextBoxX();
+            this.labelX6 = new LabelX();
+            this.labelX1 = new LabelX();
+            this.textBoxX5 = new TextBoxX();
+            this.groupPanel2 = new GroupPanel();
+            this.groupPanel3 = new GroupPanel();
+            this.buttonX6 = new ButtonX();
+            this.pictureBox3 = new PictureBox();
+            this.label1 = new Label();
+            this.labelX2 = new LabelX();
+            this.textBoxX3 = new TextBoxX();
+            this.dataGridViewX1 = new DataGridViewX();
+            this.textBoxX2 = new TextBoxX();
+            this.textBoxX1 = new TextBoxX();
+            this.labelX12 = new LabelX();
+            this.labelX7 = new LabelX();
+            this.labelX3 = new LabelX();
+            this.textBoxX6 = new TextBoxX();
+            this.groupPanel4 = new GroupPanel();
+            this.buttonX4 = new ButtonX();
+            this.pictureBox1 = new PictureBox();
+            this.groupPanel1.SuspendLayout();
+            this.groupPanel2.SuspendLayout();
+            this.groupPanel3.SuspendLayout();
+            ((ISupportInitialize) this.pictureBox3).BeginInit();
+            ((ISupportInitialize) this.dataGridViewX1).BeginInit();
+            this.groupPanel4.SuspendLayout();
+            ((ISupportInitialize) this.pictureBox1).BeginInit();
+            base.SuspendLayout();
+            this.groupPanel1.CanvasColor = SystemColors.Control;
+            this.groupPanel1.ColorSchemeStyle = eDotNetBarStyle.Office2007;
+            this.groupPanel1.Controls.Add(this.buttonX2);
+            this.groupPanel1.Controls.Add(this.buttonX3);
+            this.groupPanel1.Controls.Add(this.buttonX1);
+            this.groupPanel1.Location = new Point(6, 291);
+            this.groupPanel1.Name = "groupPanel1";
+            this.groupPanel1.Size = new Size(620, 0x37);
+            PanelControl parent = this.groupPanel1;
+            parent.Style.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground2;
+            parent.Style.BackColorGradientAngle = 90;
+            parent.Style.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground;
+            parent.Style.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            parent.Style.BorderBottomWidth = 1;
+            parent.Style.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            parent.Style.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            parent.Style.BorderLeftWidth = 1;
+            parent.Style.BorderRight = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            parent.Style.BorderRightWidth = 1;
+            parent.Style.BorderTop = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            parent.Style.BorderTopWidth = 1;
+            parent.Style.CornerDiameter = 4;
+            parent.Style.CornerType = DevComponents.DotNetBar.eCornerType.Rounded;
+            parent.Style.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            parent.Style.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelText;
+            parent.Style.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            parent.StyleMouseDown.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            parent.StyleMouseOver.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.groupPanel1.TabIndex = 7;
+            this.buttonX2.AccessibleRole = AccessibleRole.PushButton;
+            this.buttonX2.Font = new Font("Tahoma", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            this.buttonX2.Image = (Image) manager.GetObject("buttonX2.Image");
+            this.buttonX2.Location = new Point(0x70, 6);
+            this.buttonX2.Name = "buttonX2";
+            this.buttonX2.Size = new Size(0x6b, 0x27);
+            this.buttonX2.TabIndex = 7;
+            this.buttonX2.Text = "حذف";
+            this.buttonX2.Click += new EventHandler(this.buttonX2_Click);
+            this.buttonX3.AccessibleRole = AccessibleRole.PushButton;
+            this.buttonX3.Font = new Font("Tahoma", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            this.buttonX3.Image = (Image) manager.GetObject("buttonX3.Image");
+            this.buttonX3.Location = new Point(0xdd, 6);
+            this.buttonX3.Name = "buttonX3";
+            this.buttonX3.Size = new Size(0x6b, 0x27);
+            this.buttonX3.TabIndex = 9;
+            this.buttonX3.Text = "ویرایش";
+            this.buttonX3.Click += new EventHandler(this.buttonX3_Click);
+            this.buttonX1.AccessibleRole = AccessibleRole.PushButton;
+            this.buttonX1.Font = new Font("Tahoma", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            this.buttonX1.Image = (Image) manager.GetObject("buttonX1.Image");
+            this.buttonX1.Location = new Point(2, 6);
+            this.buttonX1.Name = "buttonX1";
+            this.buttonX1.Size = new Size(0x6b, 0x27);
+            this.buttonX1.TabIndex = 8;
+            this.buttonX1.Text = "ثبت";
+            this.buttonX1.Click += new EventHandler(this.buttonX1_Click);
+            this.textBoxX4.BackColor = SystemColors.HighlightText;
+            this.textBoxX4.Border.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.Double;
+            this.textBoxX4.Border.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.Double;
+            this.textBoxX4.Border.BorderRight = DevComponents.DotNetBar.eStyleBorderType.Double;
+            this.textBoxX4.Border.BorderTop = DevComponents.DotNetBar.eStyleBorderType.Double;
+            this.textBoxX4.Border.Class = "TextBoxBorder";
+            this.textBoxX4.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.textBoxX4.FocusHighlightColor = System.Drawing.Color.FromArgb(0xc0, 0xff, 0xff);
+            this.textBoxX4.FocusHighlightEnabled = true;
+            this.textBoxX4.Font = new Font("Tahoma", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            this.textBoxX4.Location = new Point(0x138, 0x99);
+            this.textBoxX4.Name = "textBoxX4";
+            this.textBoxX4.RightToLeft = RightToLeft.Yes;
+            this.textBoxX4.Size = new Size(0xc4, 0x17);
+            this.textBoxX4.TabIndex = 4;
+            this.labelX6.BackColor = System.Drawing.Color.Transparent;
+            this.labelX6.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX6.Font = new Font("Tahoma", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0xb2);
+            this.labelX6.Location = new Point(0x201, 0x99);
+            this.labelX6.Name = "labelX6";
+            this.labelX6.RightToLeft = RightToLeft.Yes;
+            this.labelX6.Size = new Size(0x27, 0x17);
+            this.labelX6.TabIndex = 0x91;
+            this.labelX6.Text = "موبایل";
+            this.labelX1.BackColor = System.Drawing.Color.Transparent;
+            this.labelX1.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX1.Font = new Font("Tahoma", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0xb2);
+            this.labelX1.Location = new Point(0x205, 0xb9);
+            this.labelX1.Name = "labelX1";
+            this.labelX1.RightToLeft = RightToLeft.Yes;
+            this.labelX1.Size = new Size(0x6c, 0x17);
+            this.labelX1.TabIndex = 0x9b;
+            this.labelX1.Text = "نام فروشگاه/شرکت";
+            this.textBoxX5.BackColor = SystemColors.HighlightText;
+            this.textBoxX5.Border.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.Double;
+            this.textBoxX5.Border.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.Double;
+            this.textBoxX5.Border.BorderRight = DevComponents.DotNetBar.eStyleBorderType.Double;
+            this.textBoxX5.Border.BorderTop = DevComponents.DotNetBar.eStyleBorderType.Double;
+            this.textBoxX5.Border.Class = "TextBoxBorder";
+            this.textBoxX5.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.textBoxX5.FocusHighlightColor = System.Drawing.Color.FromArgb(0xc0, 0xff, 0xff);
+            this.textBoxX5.FocusHighlightEnabled = true;
+            this.textBoxX5.Font = new Font("Tahoma", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            this.textBoxX5.Location = new Point(0x138, 0xb9);
+            this.textBoxX5.Name = "textBoxX5";
+            this.textBoxX5.RightToLeft = RightToLeft.Yes;
+            this.textBoxX5.Size = new Size(0xc4, 0x17);
+            this.textBoxX5.TabIndex = 5;
+            this.groupPanel2.CanvasColor = SystemColors.Control;
+            this.groupPanel2.ColorSchemeStyle = eDotNetBarStyle.Office2007;
+            this.groupPanel2.Controls.Add(this.groupPanel4);
+            this.groupPanel2.Controls.Add(this.labelX3);
+            this.groupPanel2.Controls.Add(this.textBoxX6);
+            this.groupPanel2.Controls.Add(this.groupPanel3);
+            this.groupPanel2.Controls.Add(this.groupPanel1);
+            this.groupPanel2.Controls.Add(this.textBoxX4);
+            this.groupPanel2.Controls.Add(this.labelX6);
+            this.groupPanel2.Controls.Add(this.labelX1);
+            this.groupPanel2.Controls.Add(this.textBoxX5);
+            this.groupPanel2.Controls.Add(this.labelX2);
+            this.groupPanel2.Controls.Add(this.textBoxX3);
+            this.groupPanel2.Controls.Add(this.dataGridViewX1);
+            this.groupPanel2.Controls.Add(this.textBoxX2);
+            this.groupPanel2.Controls.Add(this.textBoxX1);
+            this.groupPanel2.Controls.Add(this.labelX12);
+            this.groupPanel2.Controls.Add(this.labelX7);
+            this.groupPanel2.Dock = DockStyle.Fill;
+            this.groupPanel2.Location = new Point(0, 0);
+            this.groupPanel2.Name = "groupPanel2";
+            this.groupPanel2.Size = new Size(0x27c, 0x220);
+            PanelControl control2 = this.groupPanel2;
+            control2.Style.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground2;
+            control2.Style.BackColorGradientAngle = 90;
+            control2.Style.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground;
+            control2.Style.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            control2.Style.BorderBottomWidth = 1;
+            control2.Style.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            control2.Style.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            control2.Style.BorderLeftWidth = 1;
+            control2.Style.BorderRight = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            control2.Style.BorderRightWidth = 1;
+            control2.Style.BorderTop = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            control2.Style.BorderTopWidth = 1;
+            control2.Style.CornerDiameter = 4;
+            control2.Style.CornerType = DevComponents.DotNetBar.eCornerType.Rounded;
+            control2.Style.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            control2.Style.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelText;
+            control2.Style.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            control2.StyleMouseDown.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            control2.StyleMouseOver.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.groupPanel2.TabIndex = 2;
+            this.groupPanel3.CanvasColor = SystemColors.Control;
+            this.groupPanel3.ColorSchemeStyle = eDotNetBarStyle.Office2007;
+            this.groupPanel3.ColorTable = DevComponents.DotNetBar.Controls.ePanelColorTable.Green;
+            this.groupPanel3.Controls.Add(this.buttonX6);
+            this.groupPanel3.Controls.Add(this.pictureBox3);
+            this.groupPanel3.Controls.Add(this.label1);
+            this.groupPanel3.Location = new Point(0, 0);
+            this.groupPanel3.Name = "groupPanel3";
+            this.groupPanel3.Size = new Size(0x277, 50);
+            PanelControl control3 = this.groupPanel3;
+            control3.Style.BackColor = System.Drawing.Color.FromArgb(0xc3, 0xd9, 0xb9);
+            control3.Style.BackColor2 = System.Drawing.Color.FromArgb(0x9c, 0xbf, 0x8b);
+            control3.Style.BackColorGradientAngle = 90;
+            control3.Style.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            control3.Style.BorderBottomWidth = 1;
+            control3.Style.BorderColor = System.Drawing.Color.FromArgb(0x72, 0xa4, 90);
+            control3.Style.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            control3.Style.BorderLeftWidth = 1;
+            control3.Style.BorderRight = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            control3.Style.BorderRightWidth = 1;
+            control3.Style.BorderTop = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            control3.Style.BorderTopWidth = 1;
+            control3.Style.CornerDiameter = 4;
+            control3.Style.CornerType = DevComponents.DotNetBar.eCornerType.Rounded;
+            control3.Style.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            control3.Style.TextColor = System.Drawing.Color.FromArgb(60, 0x4a, 0x1f);
+            control3.Style.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            control3.StyleMouseDown.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            control3.StyleMouseOver.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.groupPanel3.TabIndex = 0x9c;
+            this.buttonX6.AccessibleRole = AccessibleRole.PushButton;
+            this.buttonX6.ColorTable = DevComponents.DotNetBar.eButtonColor.MagentaWithBackground;
+            this.buttonX6.Font = new Font("Tahoma", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            this.buttonX6.Location = new Point(10, 1);
+            this.buttonX6.Name = "buttonX6";
+            this.buttonX6.Size = new Size(0x2d, 40);
+            this.buttonX6.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2000;
+            this.buttonX6.TabIndex = 0x15;
+            this.buttonX6.Text = "راهنما";
+            this.pictureBox3.BackColor = System.Drawing.Color.Transparent;
+            this.pictureBox3.Image = (Image) manager.GetObject("pictureBox3.Image");
+            this.pictureBox3.Location = new Point(0x23d, -4);
+            this.pictureBox3.Name = "pictureBox3";
+            this.pictureBox3.Size = new Size(0x34, 50);
+            this.pictureBox3.SizeMode = PictureBoxSizeMode.StretchImage;
+            this.pictureBox3.TabIndex = 20;
+            this.pictureBox3.TabStop = false;
+            this.label1.AutoSize = true;
+            this.label1.BackColor = System.Drawing.Color.Transparent;
+            this.label1.Font = new Font("B Titr", 14.25f, FontStyle.Bold, GraphicsUnit.Point, 0xb2);
+            this.label1.Location = new Point(0xdd, 3);
+            this.label1.Name = "label1";
+            this.label1.Size = new Size(0x9f, 0x21);
+            this.label1.TabIndex = 0;
+            this.label1.Text = "ثبت اطلاعات فروشگاه";
+            this.labelX2.BackColor = System.Drawing.Color.Transparent;
+            this.labelX2.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX2.Font = new Font("Tahoma", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0xb2);
+            this.labelX2.Location = new Point(0x205, 0x7a);
+            this.labelX2.Name = "labelX2";
+            this.labelX2.RightToLeft = RightToLeft.Yes;
+            this.labelX2.Size = new Size(0x20, 0x17);
+            this.labelX2.TabIndex = 0x8e;
+            this.labelX2.Text = "تلفن";
+            this.textBoxX3.BackColor = SystemColors.HighlightText;
+            this.textBoxX3.Border.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.Double;
+            this.textBoxX3.Border.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.Double;
+            this.textBoxX3.Border.BorderRight = DevComponents.DotNetBar.eStyleBorderType.Double;
+            this.textBoxX3.Border.BorderTop = DevComponents.DotNetBar.eStyleBorderType.Double;
+            this.textBoxX3.Border.Class = "TextBoxBorder";
+            this.textBoxX3.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.textBoxX3.FocusHighlightColor = System.Drawing.Color.FromArgb(0xc0, 0xff, 0xff);
+            this.textBoxX3.FocusHighlightEnabled = true;
+            this.textBoxX3.Font = new Font("Tahoma", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            this.textBoxX3.Location = new Point(0x138, 0x7a);
+            this.textBoxX3.Name = "textBoxX3";
+            this.textBoxX3.RightToLeft = RightToLeft.Yes;
+            this.textBoxX3.Size = new Size(0xc4, 0x17);
+            this.textBoxX3.TabIndex = 3;
+            this.dataGridViewX1.BackgroundColor = SystemColors.GradientInactiveCaption;
+            style.Alignment = DataGridViewContentAlignment.MiddleLeft;
+            style.BackColor = SystemColors.Control;
+            style.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0xb2);
+            style.ForeColor = SystemColors.WindowText;
+            style.SelectionBackColor = SystemColors.Highlight;
+            style.SelectionForeColor = SystemColors.WindowText;
+            style.WrapMode = DataGridViewTriState.True;
+            this.dataGridViewX1.ColumnHeadersDefaultCellStyle = style;
+            this.dataGridViewX1.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            style2.Alignment = DataGridViewContentAlignment.MiddleLeft;
+            style2.BackColor = SystemColors.Window;
+            style2.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0xb2);
+            style2.ForeColor = SystemColors.WindowText;
+            style2.SelectionBackColor = SystemColors.Highlight;
+            style2.SelectionForeColor = SystemColors.WindowText;
+            style2.WrapMode = DataGridViewTriState.False;
+            this.dataGridViewX1.DefaultCellStyle = style2;
+            this.dataGridViewX1.EnableHeadersVisualStyles = false;
+            this.dataGridViewX1.GridColor = System.Drawing.Color.FromArgb(0xd0, 0xd7, 0xe5);
+            this.dataGridViewX1.Location = new Point(8, 0x160);
+            this.dataGridViewX1.Name = "dataGridViewX1";
+            this.dataGridViewX1.RightToLeft = RightToLeft.Yes;
+            style3.Alignment = DataGridViewContentAlignment.MiddleLeft;
+            style3.BackColor = SystemColors.Control;
+            style3.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0xb2);
+            style3.ForeColor = SystemColors.WindowText;
+            style3.SelectionBackColor = SystemColors.Highlight;
+            style3.SelectionForeColor = SystemColors.WindowText;
+            style3.WrapMode = DataGridViewTriState.True;
+            this.dataGridViewX1.RowHeadersDefaultCellStyle = style3;
+            this.dataGridViewX1.Size = new Size(0x269, 0xb7);
+            this.dataGridViewX1.TabIndex = 14;
+            this.dataGridViewX1.CellClick += new DataGridViewCellEventHandler(this.dataGridViewX1_CellClick);
+            this.dataGridViewX1.MouseUp += new MouseEventHandler(this.dataGridViewX1_MouseUp);
+            this.textBoxX2.BackColor = SystemColors.HighlightText;
+            this.textBoxX2.Border.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.Double;
+            this.textBoxX2.Border.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.Double;
+            this.textBoxX2.Border.BorderRight = DevComponents.DotNetBar.eStyleBorderType.Double;
+            this.textBoxX2.Border.BorderTop = DevComponents.DotNetBar.eStyleBorderType.Double;
+            this.textBoxX2.Border.Class = "TextBoxBorder";
+            this.textBoxX2.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.textBoxX2.FocusHighlightColor = System.Drawing.Color.FromArgb(0xc0, 0xff, 0xff);
+            this.textBoxX2.FocusHighlightEnabled = true;
+            this.textBoxX2.Font = new Font("Tahoma", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            this.textBoxX2.Location = new Point(0x138, 0x5d);
+            this.textBoxX2.Name = "textBoxX2";
+            this.textBoxX2.RightToLeft = RightToLeft.Yes;
+            this.textBoxX2.Size = new Size(0xc4, 0x17);
+            this.textBoxX2.TabIndex = 2;
+            this.textBoxX1.BackColor = SystemColors.HighlightText;
+            this.textBoxX1.Border.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.Double;
+            this.textBoxX1.Border.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.Double;
+            this.textBoxX1.Border.BorderRight = DevComponents.DotNetBar.eStyleBorderType.Double;
+            this.textBoxX1.Border.BorderTop = DevComponents.DotNetBar.eStyleBorderType.Double;
+            this.textBoxX1.Border.Class = "TextBoxBorder";
+            this.textBoxX1.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.textBoxX1.FocusHighlightColor = System.Drawing.Color.FromArgb(0xc0, 0xff, 0xff);
+            this.textBoxX1.FocusHighlightEnabled = true;
+            this.textBoxX1.Font = new Font("Tahoma", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            this.textBoxX1.Location = new Point(0x138, 0x3e);
+            this.textBoxX1.Name = "textBoxX1";
+            this.textBoxX1.RightToLeft = RightToLeft.Yes;
+            this.textBoxX1.Size = new Size(0xc4, 0x17);
+            this.textBoxX1.TabIndex = 1;
+            this.labelX12.BackColor = System.Drawing.Color.Transparent;
+            this.labelX12.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX12.Font = new Font("Tahoma", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0xb2);
+            this.labelX12.Location = new Point(0x206, 0x3e);
+            this.labelX12.Name = "labelX12";
+            this.labelX12.RightToLeft = RightToLeft.Yes;
+            this.labelX12.Size = new Size(60, 0x17);
+            this.labelX12.TabIndex = 0x8d;
+            this.labelX12.Text = "کد اشتراک";
+            this.labelX7.BackColor = System.Drawing.Color.Transparent;
+            this.labelX7.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX7.Font = new Font("Tahoma", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0xb2);
+            this.labelX7.Location = new Point(0x201, 0x5d);
+            this.labelX7.Name = "labelX7";
+            this.labelX7.RightToLeft = RightToLeft.Yes;
+            this.labelX7.Size = new Size(0x40, 0x17);
+            this.labelX7.TabIndex = 0x98;
+            this.labelX7.Text = "نام صاحب";
+            this.labelX3.BackColor = System.Drawing.Color.Transparent;
+            this.labelX3.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX3.Font = new Font("Tahoma", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0xb2);
+            this.labelX3.Location = new Point(0x205, 0xd6);
+            this.labelX3.Name = "labelX3";
+            this.labelX3.RightToLeft = RightToLeft.Yes;
+            this.labelX3.Size = new Size(0x23, 0x17);
+            this.labelX3.TabIndex = 0x9f;
+            this.labelX3.Text = "آدرس";
+            this.textBoxX6.BackColor = SystemColors.HighlightText;
+            this.textBoxX6.Border.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.Double;
+            this.textBoxX6.Border.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.Double;
+            this.textBoxX6.Border.BorderRight = DevComponents.DotNetBar.eStyleBorderType.Double;
+            this.textBoxX6.Border.BorderTop = DevComponents.DotNetBar.eStyleBorderType.Double;
+            this.textBoxX6.Border.Class = "TextBoxBorder";
+            this.textBoxX6.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.textBoxX6.FocusHighlightColor = System.Drawing.Color.FromArgb(0xc0, 0xff, 0xff);
+            this.textBoxX6.FocusHighlightEnabled = true;
+            this.textBoxX6.Font = new Font("Tahoma", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            this.textBoxX6.Location = new Point(0x138, 0xd6);
+            this.textBoxX6.Multiline = true;
+            this.textBoxX6.Name = "textBoxX6";
+            this.textBoxX6.RightToLeft = RightToLeft.Yes;
+            this.textBoxX6.ScrollBars = ScrollBars.Vertical;
+            this.textBoxX6.Size = new Size(0xc4, 0x48);
+            this.textBoxX6.TabIndex = 0x9e;
+            this.groupPanel4.BackColor = System.Drawing.Color.Transparent;
+            this.groupPanel4.CanvasColor = SystemColors.Control;
+            this.groupPanel4.ColorSchemeStyle = eDotNetBarStyle.Office2007;
+            this.groupPanel4.Controls.Add(this.buttonX4);
+            this.groupPanel4.Controls.Add(this.pictureBox1);
+            this.groupPanel4.Location = new Point(9, 0x36);
+            this.groupPanel4.Name = "groupPanel4";
+            this.groupPanel4.Size = new Size(0xdb, 0xe9);
+            PanelControl control4 = this.groupPanel4;
+            control4.Style.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground2;
+            control4.Style.BackColorGradientAngle = 90;
+            control4.Style.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground;
+            control4.Style.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            control4.Style.BorderBottomWidth = 1;
+            control4.Style.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            control4.Style.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            control4.Style.BorderLeftWidth = 1;
+            control4.Style.BorderRight = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            control4.Style.BorderRightWidth = 1;
+            control4.Style.BorderTop = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            control4.Style.BorderTopWidth = 1;
+            control4.Style.CornerDiameter = 4;
+            control4.Style.CornerType = DevComponents.DotNetBar.eCornerType.Rounded;
+            control4.Style.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            control4.Style.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelText;
+            control4.Style.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            control4.StyleMouseDown.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            control4.StyleMouseOver.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.groupPanel4.TabIndex = 160;
+            this.groupPanel4.Text = "تصویر محصول";
+            this.buttonX4.AccessibleRole = AccessibleRole.PushButton;
+            this.buttonX4.ColorTable = DevComponents.DotNetBar.eButtonColor.BlueWithBackground;
+            this.buttonX4.Image = (Image) manager.GetObject("buttonX4.Image");
+            this.buttonX4.Location = new Point(5, 0xb7);
+            this.buttonX4.Name = "buttonX4";
+            this.buttonX4.Size = new Size(0xcc, 0x1b);
+            this.buttonX4.TabIndex = 11;
+            this.buttonX4.Text = "بارگذاری تصویر";
+            this.buttonX4.Click += new EventHandler(this.buttonX4_Click);
+            this.pictureBox1.BackColor = System.Drawing.Color.Transparent;
+            this.pictureBox1.Location = new Point(5, 2);
+            this.pictureBox1.Name = "pictureBox1";
+            this.pictureBox1.Size = new Size(0xcc, 0xb3);
+            this.pictureBox1.SizeMode = PictureBoxSizeMode.StretchImage;
+            this.pictureBox1.TabIndex = 2;
+            this.pictureBox1.TabStop = false;
+            base.AutoScaleDimensions = new SizeF(6f, 13f);
+            base.AutoScaleMode = AutoScaleMode.Font;
+            base.ClientSize = new Size(0x27c, 0x220);
+            base.Controls.Add(this.groupPanel2);
+            base.Name = "about";
+            base.StartPosition = FormStartPosition.CenterScreen;
+            this.Text = "about";
+            base.Load += new EventHandler(this.about_Load);
+            this.groupPanel1.ResumeLayout(false);
+            this.groupPanel2.ResumeLayout(false);
+            this.groupPanel3.ResumeLayout(false);
+            this.groupPanel3.PerformLayout();
+            ((ISupportInitialize) this.pictureBox3).EndInit();
+            ((ISupportInitialize) this.dataGridViewX1).EndInit();
+            this.groupPanel4.ResumeLayout(false);
+            ((ISupportInitialize) this.pictureBox1).EndInit();
+            base.ResumeLayout(false);
+        }
+    }
+}
