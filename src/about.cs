@@ -481,7 +481,7 @@ namespace project_02
             this.groupPanel2.TabIndex = 2;
             this.groupPanel3.CanvasColor = SystemColors.Control;
             this.groupPanel3.ColorSchemeStyle = eDotNetBarStyle.Office2007;
-            this.groupPanel3.ColorTable = DevComponents.DotNetBar.Controls.ePanelColorTable.Green;
+            this.groupPanel3.ColorTable = DevComponents.DotNetBar.ePanelColorTable.Green;
             this.groupPanel3.Controls.Add(this.buttonX6);
             this.groupPanel3.Controls.Add(this.pictureBox3);
             this.groupPanel3.Controls.Add(this.label1);
