@@ -340,6 +340,7 @@ namespace project_02
             f1.txt_kharid.Text = textBoxX6.Text;
             f1.textBoxX7.Text = textBoxX7.Text;
             f1.ShowDialog();
+            this.Show();
         }
 
         private void buttonX4_Click(object sender, EventArgs e)
