@@ -68,20 +68,20 @@ namespace project_02
                 this.dt = new DataTable();
                 this.da.Fill(this.dt);
                 this.dataGridViewX1.DataSource = this.dt;
-                // Assumes select * returns at least ten columns with the tenth holding binary
-                // data. Any exception ends the load silently, so the header texts below are then
+                // select * returns the seven columns of about, the seventh (aks) holding the logo's
+                // bytes. Any exception ends the load silently, so the header texts below are then
                 // not set.
-                DataGridViewImageColumn column = (DataGridViewImageColumn) this.dataGridViewX1.Columns[9];
+                DataGridViewImageColumn column = (DataGridViewImageColumn) this.dataGridViewX1.Columns[6];
                 column.ImageLayout = DataGridViewImageCellLayout.Stretch;
                 // display() rebinds the grid and regenerates its columns, so the header texts must
                 // be set after this call or they would be lost.
                 this.display();
                 this.dataGridViewX1.Columns[0].HeaderText = "کد";
-                this.dataGridViewX1.Columns[1].HeaderText = "نام مشتری";
-                this.dataGridViewX1.Columns[2].HeaderText = "آدرس";
-                this.dataGridViewX1.Columns[3].HeaderText = "تلفن";
-                this.dataGridViewX1.Columns[4].HeaderText = "بدهی";
-                this.dataGridViewX1.Columns[5].HeaderText = "توضیح";
+                this.dataGridViewX1.Columns[1].HeaderText = "نام صاحب";
+                this.dataGridViewX1.Columns[2].HeaderText = "تلفن";
+                this.dataGridViewX1.Columns[3].HeaderText = "موبایل";
+                this.dataGridViewX1.Columns[4].HeaderText = "نام فروشگاه/شرکت";
+                this.dataGridViewX1.Columns[5].HeaderText = "آدرس";
                 this.dataGridViewX1.Columns[6].HeaderText = "لوگو";
             }
             catch (Exception)
@@ -145,8 +145,9 @@ namespace project_02
                 this.cmd.Connection = this.con;
                 this.cmd.CommandText = "delete from about where id_a=@s";
                 this.cmd.Parameters.AddWithValue("@s", num);
-                // No Close before Open here, so an already open connection throws and shows the
-                // error message.
+                // about_Load leaves the connection open, so it is closed first; Close on a closed
+                // connection does nothing.
+                this.con.Close();
                 this.con.Open();
                 this.cmd.ExecuteNonQuery();
                 this.con.Close();
@@ -175,6 +176,7 @@ namespace project_02
                 this.cmd.Parameters.AddWithValue("@name_f", this.textBoxX5.Text);
                 this.cmd.Parameters.AddWithValue("@address", this.textBoxX6.Text);
                 this.cmd.Parameters.AddWithValue("@id", this.textBoxX1.Text);
+                this.con.Close();
                 this.con.Open();
                 this.cmd.ExecuteNonQuery();
                 this.con.Close();
