@@ -135,6 +135,7 @@ namespace project_02.Tests
             Assert.Equal(new[] { 990003 }, Codes());
             Field<TextBoxX>("textBoxX10").Text = "990001";
             Assert.Equal(new[] { 990001 }, Codes());
+            Assert.Equal("کد محصول", Field<DataGridViewX>("dataGridViewX1").Columns[0].HeaderText);
         }
 
         [Fact]

@@ -1,7 +1,8 @@
 // Stand-in for DevComponents DotNetBar, a commercial control suite that no registry serves: only
 // the members that the project's forms call. Each control is its WinForms counterpart; the
 // styling members are stored, not drawn. TextBoxX's watermark and DataGridViewX's image columns
-// do real work, because the search boxes and the logo column need them.
+// and kept header texts do real work, because the search boxes, the logo column and the Persian
+// headers need them.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -123,6 +124,17 @@ namespace DevComponents.DotNetBar.Controls
     public class DataGridViewX : DataGridView
     {
         private readonly Dictionary<string, DataGridViewImageColumn> images = new Dictionary<string, DataGridViewImageColumn>();
+        private readonly Dictionary<string, string> headers = new Dictionary<string, string>();
+
+        /// <summary>
+        /// Mono clears and makes anew the generated columns at each binding, where .NET keeps those
+        /// still bound: the header text that a bound column had comes back with it.
+        /// </summary>
+        protected override void OnColumnRemoved(DataGridViewColumnEventArgs e)
+        {
+            headers[e.Column.DataPropertyName] = e.Column.HeaderText;
+            base.OnColumnRemoved(e);
+        }
 
         /// <summary>
         /// Mono's DataGridView leaves array-typed columns out when it generates columns, so an
@@ -133,6 +145,8 @@ namespace DevComponents.DotNetBar.Controls
         protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
         {
             base.OnColumnAdded(e);
+            if (e.Column.DataPropertyName != "" && headers.ContainsKey(e.Column.DataPropertyName))
+                e.Column.HeaderText = headers[e.Column.DataPropertyName];
             DataTable table = DataSource as DataTable ?? (DataSource as DataSet)?.Tables[DataMember];
             int next = table == null ? 0 : table.Columns.IndexOf(e.Column.DataPropertyName) + 1;
             if (next == 0 || next == table.Columns.Count || table.Columns[next].DataType != typeof(byte[]) || Columns.Contains(table.Columns[next].ColumnName))
