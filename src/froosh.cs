@@ -1,5 +1,4 @@
 using DevComponents.DotNetBar.Controls;
-using System;
 using System.Drawing;
 using System.Windows.Forms;
 
