@@ -67,10 +67,11 @@ namespace project_02
                 this.da = new SqlDataAdapter("select * from about", this.con);
                 this.dt = new DataTable();
                 this.da.Fill(this.dt);
+                this.con.Close();
                 this.dataGridViewX1.DataSource = this.dt;
                 // select * returns the seven columns of about, the seventh (aks) holding the logo's
-                // bytes. Any exception ends the load silently, so the header texts below are then
-                // not set.
+                // bytes. Any exception ends the load with the error message, and the header texts
+                // below are then not set.
                 DataGridViewImageColumn column = (DataGridViewImageColumn) this.dataGridViewX1.Columns[6];
                 column.ImageLayout = DataGridViewImageCellLayout.Stretch;
                 // display() rebinds the grid and regenerates its columns, so the header texts must
@@ -86,6 +87,7 @@ namespace project_02
             }
             catch (Exception)
             {
+                MessageBox.Show(" مشکلی پیش آمده است");
             }
         }
 
@@ -101,9 +103,20 @@ namespace project_02
                 {
                     this.con.Close();
                     this.con.Open();
-                    // The saved bytes come from the file at ImageLocation, not from the Image
-                    // shown in the box.
-                    byte[] buffer = File.ReadAllBytes(this.pictureBox1.ImageLocation);
+                    // The saved bytes are those of the picture shown in the box: the file at
+                    // ImageLocation, or, when a grid logo is shown (it has no location), that
+                    // image in its own format.
+                    byte[] buffer;
+                    if (string.IsNullOrEmpty(this.pictureBox1.ImageLocation))
+                    {
+                        MemoryStream shown = new MemoryStream();
+                        this.pictureBox1.Image.Save(shown, this.pictureBox1.Image.RawFormat);
+                        buffer = shown.ToArray();
+                    }
+                    else
+                    {
+                        buffer = File.ReadAllBytes(this.pictureBox1.ImageLocation);
+                    }
                     // id_a is not supplied here. No space is needed between ")" and "values" for
                     // the SQL to parse.
                     SqlCommand command = new SqlCommand("insert into about(name,tell,mobile,name_f,address,aks)" + "values (@w,@e,@r,@a,@s,@p)", this.con);
@@ -124,8 +137,8 @@ namespace project_02
                 }
                 catch (Exception)
                 {
-                    // Every failure in the block, not only a duplicate key, shows this message.
-                    MessageBox.Show(" کد تکراری وارد شده است لطفا کد دیگری را وارد کنید");
+                    // id_a is not typed by the user, so a failure here is no duplicate code.
+                    MessageBox.Show(" مشکلی پیش آمده است");
                 }
                 this.con.Close();
                 this.textBoxX2.Focus();
@@ -136,17 +149,17 @@ namespace project_02
         {
             try
             {
-                // The id is taken from the first selected cell, so that cell must hold the id. A
-                // non-numeric value throws and ends in the error message.
-                int num = Convert.ToInt32(this.dataGridViewX1.SelectedCells[0].Value);
+                // The id is taken from column 0 of the first selected cell's row, whichever cell
+                // of that row is selected.
+                int num = Convert.ToInt32(this.dataGridViewX1.SelectedCells[0].OwningRow.Cells[0].Value);
                 // cmd is shared with other handlers, so parameters from an earlier command must be
                 // cleared before reuse.
                 this.cmd.Parameters.Clear();
                 this.cmd.Connection = this.con;
                 this.cmd.CommandText = "delete from about where id_a=@s";
                 this.cmd.Parameters.AddWithValue("@s", num);
-                // about_Load leaves the connection open, so it is closed first; Close on a closed
-                // connection does nothing.
+                // A handler that failed may have left the connection open, so it is closed first;
+                // Close on a closed connection does nothing.
                 this.con.Close();
                 this.con.Open();
                 this.cmd.ExecuteNonQuery();
@@ -178,9 +191,10 @@ namespace project_02
                 this.cmd.Parameters.AddWithValue("@id", this.textBoxX1.Text);
                 this.con.Close();
                 this.con.Open();
-                this.cmd.ExecuteNonQuery();
+                int rows = this.cmd.ExecuteNonQuery();
                 this.con.Close();
-                MessageBox.Show("اطلاعات ویرایش شد");
+                // No row has that id when none was picked or the code box was changed.
+                MessageBox.Show(rows > 0 ? "اطلاعات ویرایش شد" : "این کد یافت نشد");
                 this.display();
                 this.empty();
             }
@@ -198,10 +212,11 @@ namespace project_02
                 {
                     Filter = "All pictures(*.*)|*.jpg;*.bmp;*.png;*.gif"
                 };
-                // The dialog result is not checked, so FileName is used whether or not a file was
-                // chosen.
-                dialog.ShowDialog();
-                this.pictureBox1.ImageLocation = dialog.FileName;
+                // A cancelled dialog keeps the current picture.
+                if (dialog.ShowDialog() == DialogResult.OK)
+                {
+                    this.pictureBox1.ImageLocation = dialog.FileName;
+                }
             }
             catch (Exception)
             {
@@ -226,7 +241,15 @@ namespace project_02
                     // The stream is kept open because Image.FromStream needs it for as long as the
                     // image is in use.
                     MemoryStream stream = new MemoryStream(buffer);
+                    // The shown logo has no file, so ImageLocation is cleared; the image it
+                    // replaces is released.
+                    Image old = this.pictureBox1.Image;
+                    this.pictureBox1.ImageLocation = null;
                     this.pictureBox1.Image = Image.FromStream(stream);
+                    if (old != null)
+                    {
+                        old.Dispose();
+                    }
                     this.con.Close();
                 }
             }

@@ -114,11 +114,11 @@ namespace project_02.Tests
         }
 
         [Fact]
-        public void Delete_RemovesTheRowOfTheSelectedCode()
+        public void Delete_RemovesTheRowOfTheSelectedCell_EvenANumericPhoneCell()
         {
             DataGridViewX grid = Field<DataGridViewX>("dataGridViewX1");
             grid.ClearSelection();
-            Row(id).Cells[0].Selected = true;
+            Row(id).Cells[2].Selected = true;
             Assert.Equal("اطلاعات حذف شد", Click("buttonX2"));
             Assert.Null(Row(id));
             Assert.Equal(0L, Ui.Sql("select count(*) from about where id_a = @0", id));
