@@ -170,10 +170,9 @@ namespace project_02
                 // The connection is shared by all handlers. Open throws if it is already open, so
                 // it is closed first.
                 con.Close();
-                // The first selected cell is taken as id_kala, whichever column it sits in. A
-                // value that does not convert to an int throws into the empty catch, and nothing
-                // is deleted or shown.
-                int a = Convert.ToInt32(dataGridViewX1.SelectedCells[0].Value);
+                // id_kala is taken from column 0 of the first selected cell's row, whichever cell
+                // of that row is selected.
+                int a = Convert.ToInt32(dataGridViewX1.SelectedCells[0].OwningRow.Cells[0].Value);
                 // The command object is shared with the update handler, so old parameters must be
                 // cleared before adding the same names again.
                 cmd.Parameters.Clear();
@@ -189,6 +188,9 @@ namespace project_02
             }
             catch (Exception)
             {
+                // A failed delete must not leave the shared connection open for the next Open.
+                con.Close();
+                MessageBox.Show(" مشکلی پیش آمده است");
             }
         }
 
@@ -200,8 +202,7 @@ namespace project_02
             cmd.Parameters.Clear();
             cmd.Connection = con;
             // id_kala is only the key here and is never changed. Editing the code box targets a
-            // different row. If no row matches, nothing changes and the success message still
-            // shows.
+            // different row. If no row matches, nothing changes and that is shown.
             cmd.CommandText = "update mahsolat set name_kala=@name_kala,noo=@noo,tarikh_e=@tarikh_e,tedad=@tedad,geymat_kh=@geymat_kh,geymat_f=@geymat_f,tarikh=@tarikh,tozih=@tozih  where id_kala=@id_kala";
             cmd.Parameters.AddWithValue("@name_kala", textBoxX2.Text);
             cmd.Parameters.AddWithValue("@noo", textBoxX3.Text);
@@ -213,9 +214,9 @@ namespace project_02
             cmd.Parameters.AddWithValue("@tozih", textBoxX9.Text);
             cmd.Parameters.AddWithValue("@id_kala", textBoxX1.Text);
             con.Open();
-            cmd.ExecuteNonQuery();
+            int rows = cmd.ExecuteNonQuery();
             con.Close();
-            MessageBox.Show("اطلاعات ویرایش شد");
+            MessageBox.Show(rows > 0 ? "اطلاعات ویرایش شد" : "این کد یافت نشد");
             display();
             empty();
         }

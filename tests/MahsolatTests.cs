@@ -19,7 +19,8 @@ namespace project_02.Tests
             Ui.Sql("delete from mahsolat where id_kala >= 990000");
             Product(990003, "شیر", "لبنیات", 4);
             Product(990001, "شکر", "غذایی", 0);
-            Product(990002, "شامپو", "بهداشتی", 2);
+            // A quantity that is another product's code: deleting from that cell must not remove 990003.
+            Product(990002, "شامپو", "بهداشتی", 990003);
             form = Ui.Open<mahsolat>();
         }
 
@@ -98,11 +99,11 @@ namespace project_02.Tests
         }
 
         [Fact]
-        public void Delete_RemovesTheRowOfTheSelectedCode()
+        public void Delete_RemovesTheRowOfTheSelectedCell_EvenAQuantityCell()
         {
             DataGridViewX grid = Field<DataGridViewX>("dataGridViewX1");
             grid.ClearSelection();
-            grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToInt32(r.Cells[0].Value) == 990002).Cells[0].Selected = true;
+            grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToInt32(r.Cells[0].Value) == 990002).Cells[4].Selected = true;
             Assert.Equal("اطلاعات حذف شد", Click("buttonX2"));
             Assert.Equal(new[] { 990001, 990003 }, Codes());
             Assert.Equal(0L, Ui.Sql("select count(*) from mahsolat where id_kala = 990002"));
