@@ -35,7 +35,7 @@ namespace project_02
         private DevComponents.DotNetBar.LabelX labelX6;
         private DevComponents.DotNetBar.ButtonX buttonX4;
         private DevComponents.DotNetBar.ButtonX buttonX1;
-        private DevComponents.DotNetBar.ButtonX btndeleteZero;
+        private DevComponents.DotNetBar.ButtonX btnfroosh;
         private DevComponents.DotNetBar.ButtonX buttonX2;
         private DevComponents.DotNetBar.ButtonX buttonX3;
         private Panel panel1;
@@ -328,7 +328,7 @@ namespace project_02
             }
         }
 
-        private void btndeleteZero_Click(object sender, EventArgs e)
+        private void btnfroosh_Click(object sender, EventArgs e)
         {
             // Only code, name, type, notes and both prices are copied to the sales form. Quantity
             // and dates are not passed.
@@ -384,7 +384,7 @@ namespace project_02
             buttonX4 = new DevComponents.DotNetBar.ButtonX();
             buttonX5 = new DevComponents.DotNetBar.ButtonX();
             buttonX1 = new DevComponents.DotNetBar.ButtonX();
-            btndeleteZero = new DevComponents.DotNetBar.ButtonX();
+            btnfroosh = new DevComponents.DotNetBar.ButtonX();
             buttonX2 = new DevComponents.DotNetBar.ButtonX();
             buttonX3 = new DevComponents.DotNetBar.ButtonX();
             textBoxX7 = new TextBoxX();
@@ -565,7 +565,7 @@ namespace project_02
             groupPanel4.Controls.Add(buttonX4);
             groupPanel4.Controls.Add(buttonX5);
             groupPanel4.Controls.Add(buttonX1);
-            groupPanel4.Controls.Add(btndeleteZero);
+            groupPanel4.Controls.Add(btnfroosh);
             groupPanel4.Controls.Add(buttonX2);
             groupPanel4.Controls.Add(buttonX3);
             groupPanel4.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(178)));
@@ -635,18 +635,18 @@ namespace project_02
             buttonX1.Text = "ثبت";
             buttonX1.Click += new EventHandler(buttonX1_Click);
             // 
-            // btndeleteZero
+            // btnfroosh
             // 
-            btndeleteZero.AccessibleRole = AccessibleRole.PushButton;
-            btndeleteZero.ColorTable = DevComponents.DotNetBar.eButtonColor.MagentaWithBackground;
-            btndeleteZero.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            btndeleteZero.Image = ((Image)(resources.GetObject("btndeleteZero.Image")));
-            btndeleteZero.Location = new Point(108, 52);
-            btndeleteZero.Name = "btndeleteZero";
-            btndeleteZero.Size = new Size(104, 41);
-            btndeleteZero.TabIndex = 16;
-            btndeleteZero.Text = "فروش";
-            btndeleteZero.Click += new EventHandler(btndeleteZero_Click);
+            btnfroosh.AccessibleRole = AccessibleRole.PushButton;
+            btnfroosh.ColorTable = DevComponents.DotNetBar.eButtonColor.MagentaWithBackground;
+            btnfroosh.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            btnfroosh.Image = ((Image)(resources.GetObject("btnfroosh.Image")));
+            btnfroosh.Location = new Point(108, 52);
+            btnfroosh.Name = "btnfroosh";
+            btnfroosh.Size = new Size(104, 41);
+            btnfroosh.TabIndex = 16;
+            btnfroosh.Text = "فروش";
+            btnfroosh.Click += new EventHandler(btnfroosh_Click);
             // 
             // buttonX2
             // 

@@ -195,7 +195,7 @@ namespace project_02.Tests
                 froosh sale = (froosh)f;
                 hidden = !form.Visible;
                 seen = string.Join("|", sale.textBoxX1.Text, sale.textBoxX4.Text, sale.c1.Text, sale.c2.Text, sale.txt_kharid.Text, sale.textBoxX7.Text);
-            }, () => Field<ButtonX>("btndeleteZero").PerformClick());
+            }, () => Field<ButtonX>("btnfroosh").PerformClick());
             Assert.Equal("990003|شیر|غذایی|یادداشت|200|250", seen);
             Assert.True(hidden);
             Assert.True(form.Visible);
