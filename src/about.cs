@@ -151,13 +151,13 @@ namespace project_02
             {
                 // The id is taken from column 0 of the first selected cell's row, whichever cell
                 // of that row is selected.
-                int num = Convert.ToInt32(this.dataGridViewX1.SelectedCells[0].OwningRow.Cells[0].Value);
+                int id = Convert.ToInt32(this.dataGridViewX1.SelectedCells[0].OwningRow.Cells[0].Value);
                 // cmd is shared with other handlers, so parameters from an earlier command must be
                 // cleared before reuse.
                 this.cmd.Parameters.Clear();
                 this.cmd.Connection = this.con;
                 this.cmd.CommandText = "delete from about where id_a=@s";
-                this.cmd.Parameters.AddWithValue("@s", num);
+                this.cmd.Parameters.AddWithValue("@s", id);
                 // A handler that failed may have left the connection open, so it is closed first;
                 // Close on a closed connection does nothing.
                 this.con.Close();

@@ -172,13 +172,13 @@ namespace project_02
                 con.Close();
                 // id_kala is taken from column 0 of the first selected cell's row, whichever cell
                 // of that row is selected.
-                int a = Convert.ToInt32(dataGridViewX1.SelectedCells[0].OwningRow.Cells[0].Value);
+                int id = Convert.ToInt32(dataGridViewX1.SelectedCells[0].OwningRow.Cells[0].Value);
                 // The command object is shared with the update handler, so old parameters must be
                 // cleared before adding the same names again.
                 cmd.Parameters.Clear();
                 cmd.Connection = con;
                 cmd.CommandText = "delete from mahsolat where id_kala=" + "@s";
-                cmd.Parameters.AddWithValue("@s", a);
+                cmd.Parameters.AddWithValue("@s", id);
                 con.Open();
                 cmd.ExecuteNonQuery();
                 con.Close();
